@@ -11,11 +11,11 @@ namespace GalmeTec.Tests
         [Fact]
         public void GoodsSearch()
         {
-            var request = new TkGetJdGoodListRequest { keyword = "手机", sort = "price", sortName = "asc", isCoupon = "1" };
+            var request = new TkGetJdGoodListRequest { keyword = "手机", sort = "price", sortName = "asc", isCoupon = "1", owner = "g" };
             var json = Loopback.Ok("""{"list":[{"skuId":100012043978,"price":1999.5,"couponList":[{"discount":"50","quota":1000}]}],"totalNum":1,"pageId":"2"}""");
             var reply = Loopback.Execute(request, json, out var path, out var query);
             Assert.Equal("/api/dels/jd/goods/search", path);
-            Assert.Equal(("手机", "price", "asc", "1"), (query["keyword"], query["sort"], query["sortName"], query["isCoupon"]));
+            Assert.Equal(("手机", "price", "asc", "1", "g"), (query["keyword"], query["sort"], query["sortName"], query["isCoupon"], query["owner"]));
             Assert.Equal(1999.5m, reply.data.list[0].price);
             Assert.Equal(1000, reply.data.list[0].couponList[0].quota);
         }

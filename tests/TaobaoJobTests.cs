@@ -14,10 +14,10 @@ namespace GalmeTec.Tests
         [Fact]
         public void GoodsList()
         {
-            var request = new TkGetGoodsListRequest { sort = "1", pageId = "1", pageSize = "2", cids = "1,4" };
+            var request = new TkGetGoodsListRequest { sort = "1", pageId = "1", pageSize = "2", cids = "1,4", subcid = "101" };
             var reply = Loopback.Execute(request, Page, out var path, out var query);
             Assert.Equal("/api/goods/get-goods-list", path);
-            Assert.Equal(("1", "2", "1,4"), (query["sort"], query["pageSize"], query["cids"]));
+            Assert.Equal(("1", "2", "1,4", "101"), (query["sort"], query["pageSize"], query["cids"], query["subcid"]));
             Assert.Equal("T1", reply.data.list[0].Title);
             Assert.Equal(9.9m, reply.data.list[0].ActualPrice);
         }

@@ -40,13 +40,13 @@ namespace GalmeTec.Request
         /// </summary>
         public override ApiParameters GetParameters()
         {
-            // Only sort, pageId, pageSize and cids are added. cids takes several category numbers
-            // joined by commas, e.g. "1,4" for 母婴 and 美食.
+            // cids takes several category numbers joined by commas, e.g. "1,4" for 母婴 and 美食.
             var parameters = new ApiParameters();
             parameters.Add("sort", sort);
             parameters.Add("pageId", pageId);
             parameters.Add("pageSize", pageSize);
             parameters.Add("cids", cids);
+            parameters.Add("subcid", subcid);
             return parameters;
         }
     }

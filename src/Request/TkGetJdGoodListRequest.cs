@@ -61,6 +61,7 @@ namespace GalmeTec.Request
             parameters.Add("sortName", sortName);
             parameters.Add("sort", sort);
             parameters.Add("isCoupon", isCoupon);
+            parameters.Add("owner", owner);
             return parameters;
         }
     }
