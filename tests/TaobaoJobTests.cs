@@ -27,7 +27,7 @@ namespace GalmeTec.Tests
         {
             var request = new TkGetHalfPriceDayGoodsListRequest { sessions = "10", pageId = "1", pageSize = "2" };
             var reply = Loopback.Execute(request, Page, out var path, out var query);
-            Assert.Equal("/api/goods/get-goods-list", path);
+            Assert.Equal("/api/goods/get-half-price-day", path);
             Assert.Equal("10", query["sessions"]);
             Assert.Equal("p2", reply.data.pageId);
         }
@@ -68,7 +68,7 @@ namespace GalmeTec.Tests
             var request = new TkGetOpGoodListRequest { pageId = "1", nineCid = "1,2" };
             var reply = Loopback.Execute(request, Page, out var path, out var query);
             Assert.Equal("/api/goods/nine/op-goods-list", path);
-            Assert.Equal("1,2", query["cids"]);
+            Assert.Equal("1,2", query["nineCid"]);
             Assert.Equal("T1", reply.data.list[0].Title);
         }
 

@@ -31,7 +31,6 @@ namespace GalmeTec.Request
         /// </summary>
         public override string GetUrl()
         {
-            // TkGetHalfPriceDayGoodsListRequest uses this same URL with different parameters.
             return "https://openapi.dataoke.com/api/goods/get-goods-list";
         }
 

@@ -3,8 +3,8 @@ using GalmeTec.Response;
 namespace GalmeTec.Request
 {
     /// <summary>
-    /// Shares the goods-list URL and response type with TkGetGoodsListRequest, but sends sessions
-    /// instead of sort and cids.
+    /// Shares the response type with TkGetGoodsListRequest, but sends sessions instead of sort
+    /// and cids.
     /// </summary>
     public class TkGetHalfPriceDayGoodsListRequest : BaseDkRequest<TkGetGoodsListResponse>
     {
@@ -20,7 +20,7 @@ namespace GalmeTec.Request
 
         public override string GetUrl()
         {
-            return "https://openapi.dataoke.com/api/goods/get-goods-list";
+            return "https://openapi.dataoke.com/api/goods/get-half-price-day";
         }
 
         public override ApiParameters GetParameters()

@@ -26,9 +26,8 @@ namespace GalmeTec.Request
             var parameters = new ApiParameters();
             parameters.Add("pageId", pageId);
             parameters.Add("pageSize", pageSize);
-            // The property is nineCid but the API key is cids, so renaming either side changes
-            // what is sent. Several cids are joined with commas.
-            parameters.Add("cids", nineCid);
+            // Several cids are joined with commas.
+            parameters.Add("nineCid", nineCid);
             return parameters;
         }
     }
