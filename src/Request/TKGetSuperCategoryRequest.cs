@@ -23,9 +23,7 @@ namespace GalmeTec.Request
         {
             // This endpoint takes no parameters, so an empty ApiParameters is returned rather than
             // null.
-            var parameters = new ApiParameters();
-
-            return parameters;
+            return new ApiParameters();
         }
     }
 }
