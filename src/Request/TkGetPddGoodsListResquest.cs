@@ -3,8 +3,7 @@ using GalmeTec.Response;
 namespace GalmeTec.Request
 {
     /// <summary>
-    /// The class name is spelled Resquest, unlike the file name, and callers must use the class
-    /// name.
+    /// The class name is spelled Resquest, and callers must use that spelling.
     /// </summary>
     public class TkGetPddGoodsListResquest : BaseDkRequest<TkGetPddGoodsListResponse>
     {
